@@ -141,11 +141,11 @@ public class GameMode : MonoBehaviour{
     public void ChangeInfoMode(){
 		if (infoMode == InfoMode.HIDE) {
 			infoMode = InfoMode.SHOW;
-			if (showPanel == ShowPanel.SHOW) {
-				ChangeShowMode();
-			}
 			if (showConfig == ShowConfig.SHOW) {
 				Configuration();
+			}
+			if (showPanel == ShowPanel.SHOW) {
+				ChangeShowMode();
 			}
 			GameManager.instance.timeSpeed = 0;
 			infoScroll.SetActive(true);
