@@ -106,13 +106,13 @@ public static class Scene
         selectPlanet.thisCam = cameraObject.AddComponent<Camera>();
         selectPlanet.thisCam.farClipPlane = 25;
         cameraObject.transform.localPosition = new Vector3(0, 0, -4);
-        mode.planets[0].AddComponent<Sun>();
+        Sun sun = mode.planets[0].AddComponent<Sun>();
         mode.planets[0].AddComponent<Light>().range = 25;
 
         Awake(mode);
         Awake(gameManager);
         Awake(selectPlanet);
-        Awake(mode.planets[0].GetComponent<Sun>());
+        Awake(sun);
         Awake(language);
     }
 
@@ -220,10 +220,7 @@ public static class Scene
 
     static string Options(System.Collections.Generic.List<Dropdown.OptionData> options)
     {
-        string text = "";
-        foreach (Dropdown.OptionData option in options)
-            text += (text == "" ? "" : "/") + option.text;
-        return text;
+        return string.Join("/", options.ConvertAll(option => option.text));
     }
 
     static string Tint(Button button)
