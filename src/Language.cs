@@ -402,41 +402,41 @@ public class Language : MonoBehaviour
 
     public string Info()
     {
-        string flag = string.Empty;
+        string info = string.Empty;
 
         switch(Application.systemLanguage) {
             case SystemLanguage.English:
                 //english
                 if (GameMode.instance.currentAstro == 0)
                 {
-                    flag = "The Sun is the star at the center of the Solar System, representing about 99.86% of the total mass. Is the most important source of energy for life on Earth.";
+                    info = "The Sun is the star at the center of the Solar System, representing about 99.86% of the total mass. Is the most important source of energy for life on Earth.";
                 }else if (GameMode.instance.currentAstro == 1)
                 {
-                    flag = "Mercury is the smallest and innermost planet of the solar system . Its orbit has the highest eccentricity and its axis has the lowest angle to the orbital plane of all the planets.";
+                    info = "Mercury is the smallest and innermost planet of the solar system . Its orbit has the highest eccentricity and its axis has the lowest angle to the orbital plane of all the planets.";
                 }else if (GameMode.instance.currentAstro == 2)
                 {
-                    flag = "Venus is the second planet of the Solar System in distance order from the sun .It received its name in honor of the Roman goddess of love and beauty Venus, equivalent to Aphrodite.";
+                    info = "Venus is the second planet of the Solar System in distance order from the sun .It received its name in honor of the Roman goddess of love and beauty Venus, equivalent to Aphrodite.";
                 }else if (GameMode.instance.currentAstro == 3)
                 {
-                    flag = "The Earth is the third planet from the Sun, the densest and fifth-largest of the eight planets of the Solar System . It is also the largest of the four rocky planets.It is sometimes referred to as World or Blue Planet.Home to millions of species of living beings, including humans.";
+                    info = "The Earth is the third planet from the Sun, the densest and fifth-largest of the eight planets of the Solar System . It is also the largest of the four rocky planets.It is sometimes referred to as World or Blue Planet.Home to millions of species of living beings, including humans.";
                 }else if (GameMode.instance.currentAstro == 4)
                 {
-                    flag = "The Moon is the only natural satellite of the Earth and the fifth largest in the solar system.It is the largest natural satellite of a planet in the solar system relative to the size of its primary body.";
+                    info = "The Moon is the only natural satellite of the Earth and the fifth largest in the solar system.It is the largest natural satellite of a planet in the solar system relative to the size of its primary body.";
                 }else if (GameMode.instance.currentAstro == 5)
                 {
-                    flag = "Mars is the fourth planet from the Sun, the second smallest of the Solar System.Named after the Roman god of war , it is often described as the ' Red Planet ' because the iron oxide prevalent on its surface gives it a reddish appearance.";
+                    info = "Mars is the fourth planet from the Sun, the second smallest of the Solar System.Named after the Roman god of war , it is often described as the ' Red Planet ' because the iron oxide prevalent on its surface gives it a reddish appearance.";
                 }else if (GameMode.instance.currentAstro == 6)
                 {
-                    flag = "Jupiter is the largest planet in the Solar System, in both diameter and mass as is the nearest fifth of the sun. It has less than one-thousandth of the solar mass , yet has 2.5 times the mass of all other planets together.";
+                    info = "Jupiter is the largest planet in the Solar System, in both diameter and mass as is the nearest fifth of the sun. It has less than one-thousandth of the solar mass , yet has 2.5 times the mass of all other planets together.";
                 }else if (GameMode.instance.currentAstro == 7)
                 {
-                    flag = "Saturn is the sixth planet from the Sun and the second largest in the solar system after Jupiter.Belonging to the group of gas giants , and seasonally, there are large systems of notable storms in addition to existing permanent vortices at the poles .";
+                    info = "Saturn is the sixth planet from the Sun and the second largest in the solar system after Jupiter.Belonging to the group of gas giants , and seasonally, there are large systems of notable storms in addition to existing permanent vortices at the poles .";
                 }else if (GameMode.instance.currentAstro == 8)
                 {
-                    flag = "Uranus is the seventh planet from the Sun , the third largest and most massive fourth of the eight planets of the Solar System.It was named after the Greek god of the sky Uranus, the father of Cronus (Saturn)and grandfather of Zeus(Jupiter).";
+                    info = "Uranus is the seventh planet from the Sun , the third largest and most massive fourth of the eight planets of the Solar System.It was named after the Greek god of the sky Uranus, the father of Cronus (Saturn)and grandfather of Zeus(Jupiter).";
                 }else if (GameMode.instance.currentAstro == 9)
                 {
-                    flag = "Neptune is the eighth planet of the solar system, belonging to the group of gas giants, has a slightly smaller than Uranus but larger mass, equivalent to 17 Earth masses .";
+                    info = "Neptune is the eighth planet of the solar system, belonging to the group of gas giants, has a slightly smaller than Uranus but larger mass, equivalent to 17 Earth masses .";
                 }
                 break;
 
@@ -444,43 +444,43 @@ public class Language : MonoBehaviour
                 //portuguese
                 if (GameMode.instance.currentAstro == 0)
                 {
-                    flag = "O sol é a estrela ao centro do Sistema Solar, representando cerca de 99.86% de sua total massa. É a mais importante fonte de energia para a vida na Terra.";
+                    info = "O sol é a estrela ao centro do Sistema Solar, representando cerca de 99.86% de sua total massa. É a mais importante fonte de energia para a vida na Terra.";
                 }
                 else if (GameMode.instance.currentAstro == 1)
                 {
-                    flag = "Mercúrio é o menor e mais interno planeta do Sistema Solar. Sua órbita tem a maior excentricidade e seu eixo apresenta a menor inclinação em relação ao plano da órbita dentre todos os planetas.";
+                    info = "Mercúrio é o menor e mais interno planeta do Sistema Solar. Sua órbita tem a maior excentricidade e seu eixo apresenta a menor inclinação em relação ao plano da órbita dentre todos os planetas.";
                 }
                 else if (GameMode.instance.currentAstro == 2)
                 {
-                    flag = "Vênus é o segundo planeta do Sistema Solar em ordem de distância a partir do Sol. Recebeu seu nome em homenagem à deusa romana do amor e da beleza Vénus, equivalente a Afrodite.";
+                    info = "Vênus é o segundo planeta do Sistema Solar em ordem de distância a partir do Sol. Recebeu seu nome em homenagem à deusa romana do amor e da beleza Vénus, equivalente a Afrodite.";
                 }
                 else if (GameMode.instance.currentAstro == 3)
                 {
-                    flag = "A Terra é o terceiro planeta mais próximo do Sol, o mais denso e o quinto maior dos oito planetas do Sistema Solar. É também o maior dos quatro planetas rochosos. É por vezes designada como Mundo ou Planeta Azul. Lar de milhões de espécies de seres vivos, incluindo os humanos.";
+                    info = "A Terra é o terceiro planeta mais próximo do Sol, o mais denso e o quinto maior dos oito planetas do Sistema Solar. É também o maior dos quatro planetas rochosos. É por vezes designada como Mundo ou Planeta Azul. Lar de milhões de espécies de seres vivos, incluindo os humanos.";
                 }
                 else if (GameMode.instance.currentAstro == 4)
                 {
-                    flag = "A Lua é o único satélite natural da Terra e o quinto maior do Sistema Solar. É o maior satélite natural de um planeta no sistema solar em relação ao tamanho do seu corpo primário.";
+                    info = "A Lua é o único satélite natural da Terra e o quinto maior do Sistema Solar. É o maior satélite natural de um planeta no sistema solar em relação ao tamanho do seu corpo primário.";
                 }
                 else if (GameMode.instance.currentAstro == 5)
                 {
-                    flag = "Marte é o quarto planeta a partir do Sol, o segundo menor do Sistema Solar. Batizado em homenagem ao deus romano da guerra, muitas vezes é descrito como o 'Planeta Vermelho', porque o óxido de ferro predominante em sua superfície lhe dá uma aparência avermelhada.";
+                    info = "Marte é o quarto planeta a partir do Sol, o segundo menor do Sistema Solar. Batizado em homenagem ao deus romano da guerra, muitas vezes é descrito como o 'Planeta Vermelho', porque o óxido de ferro predominante em sua superfície lhe dá uma aparência avermelhada.";
                 }
                 else if (GameMode.instance.currentAstro == 6)
                 {
-                    flag = "Júpiter é o maior planeta do Sistema Solar, tanto em diâmetro quanto em massa e é o quinto mais próximo do Sol. Possui menos de um milésimo da massa solar, contudo tem 2,5 vezes a massa de todos os outros planetas em conjunto.";
+                    info = "Júpiter é o maior planeta do Sistema Solar, tanto em diâmetro quanto em massa e é o quinto mais próximo do Sol. Possui menos de um milésimo da massa solar, contudo tem 2,5 vezes a massa de todos os outros planetas em conjunto.";
                 }
                 else if (GameMode.instance.currentAstro == 7)
                 {
-                    flag = "Saturno é o sexto planeta a partir do Sol e o segundo maior do Sistema Solar atrás de Júpiter. Pertencente ao grupo dos gigantes gasosos, e sazonalmente,  surgem grandes sistemas de tempestades notáveis, além de vórtices permanentes existentes nos polos.";
+                    info = "Saturno é o sexto planeta a partir do Sol e o segundo maior do Sistema Solar atrás de Júpiter. Pertencente ao grupo dos gigantes gasosos, e sazonalmente,  surgem grandes sistemas de tempestades notáveis, além de vórtices permanentes existentes nos polos.";
                 }
                 else if (GameMode.instance.currentAstro == 8)
                 {
-                    flag = "Urano é o sétimo planeta a partir do Sol, o terceiro maior e o quarto mais massivo dos oito planetas do Sistema Solar. Foi nomeado em homenagem ao deus grego do céu, Urano, o pai de Cronos (Saturno) e o avô de Zeus (Júpiter).";
+                    info = "Urano é o sétimo planeta a partir do Sol, o terceiro maior e o quarto mais massivo dos oito planetas do Sistema Solar. Foi nomeado em homenagem ao deus grego do céu, Urano, o pai de Cronos (Saturno) e o avô de Zeus (Júpiter).";
                 }
                 else if (GameMode.instance.currentAstro == 9)
                 {
-                    flag = "Netuno é o oitavo planeta do Sistema Solar, pertencente ao grupo dos gigantes gasosos, possui um tamanho ligeiramente menor que o de Urano, mas maior massa, equivalente a 17 massas terrestres.";
+                    info = "Netuno é o oitavo planeta do Sistema Solar, pertencente ao grupo dos gigantes gasosos, possui um tamanho ligeiramente menor que o de Urano, mas maior massa, equivalente a 17 massas terrestres.";
                 }
                 break;
 
@@ -488,43 +488,43 @@ public class Language : MonoBehaviour
                 //spanish
                 if (GameMode.instance.currentAstro == 0)
                 {
-                    flag = "El sol es la estrella en el centro del sistema solar , que representan aproximadamente el 99,86% y si su masa total.Es la fuente más importante de energía para la vida en la Tierra.";
+                    info = "El sol es la estrella en el centro del sistema solar , que representan aproximadamente el 99,86% y si su masa total.Es la fuente más importante de energía para la vida en la Tierra.";
                 }
                 else if (GameMode.instance.currentAstro == 1)
                 {
-                    flag = "Mercurio es el planeta más pequeño y más interior del sistema solar . Su órbita tiene la mayor excentricidad y su eje tiene el ángulo más bajo con respecto al plano orbital de todos los planetas.";
+                    info = "Mercurio es el planeta más pequeño y más interior del sistema solar . Su órbita tiene la mayor excentricidad y su eje tiene el ángulo más bajo con respecto al plano orbital de todos los planetas.";
                 }
                 else if (GameMode.instance.currentAstro == 2)
                 {
-                    flag = "Venus es el segundo planeta del Sistema Solar en orden de distancia a sol. Recibió su nombre en honor a la diosa romana del amor y la belleza de Venus, lo que equivale a Afrodita.";
+                    info = "Venus es el segundo planeta del Sistema Solar en orden de distancia a sol. Recibió su nombre en honor a la diosa romana del amor y la belleza de Venus, lo que equivale a Afrodita.";
                 }
                 else if (GameMode.instance.currentAstro == 3)
                 {
-                    flag = "La Tierra es el tercer planeta desde el Sol , el más denso y el quinto mayor de los ocho planetas del Sistema Solar . También es el mayor de los cuatro planetas rocosos.A veces se refiere como Mundo o Planeta Azul.Hogar de millones de especies de seres vivos, incluidos los humanos.";
+                    info = "La Tierra es el tercer planeta desde el Sol , el más denso y el quinto mayor de los ocho planetas del Sistema Solar . También es el mayor de los cuatro planetas rocosos.A veces se refiere como Mundo o Planeta Azul.Hogar de millones de especies de seres vivos, incluidos los humanos.";
                 }
                 else if (GameMode.instance.currentAstro == 4)
                 {
-                    flag = "La Luna es el único satélite natural de la Tierra y el quinto más grande en el sistema solar.Es el mayor satélite natural de un planeta en el sistema solar en relación con el tamaño de su cuerpo principal.";
+                    info = "La Luna es el único satélite natural de la Tierra y el quinto más grande en el sistema solar.Es el mayor satélite natural de un planeta en el sistema solar en relación con el tamaño de su cuerpo principal.";
                 }
                 else if (GameMode.instance.currentAstro == 5)
                 {
-                    flag = "Marte es el cuarto planeta desde el Sol, el segundo más pequeño del Sistema Solar . Lleva el nombre del dios romano de la guerra , que se describe a menudo como el 'Planeta Rojo' debido a que el óxido de hierro frecuente en su superficie le da un aspecto rojizo .";
+                    info = "Marte es el cuarto planeta desde el Sol, el segundo más pequeño del Sistema Solar . Lleva el nombre del dios romano de la guerra , que se describe a menudo como el 'Planeta Rojo' debido a que el óxido de hierro frecuente en su superficie le da un aspecto rojizo .";
                 }
                 else if (GameMode.instance.currentAstro == 6)
                 {
-                    flag = "Júpiter es el planeta más grande del Sistema Solar , en diámetro y masa que es el quinto más cerca del sol . Tiene menos de una milésima parte de la masa solar, sin embargo, tiene 2,5 veces la masa de todos los demás planetas juntos.";
+                    info = "Júpiter es el planeta más grande del Sistema Solar , en diámetro y masa que es el quinto más cerca del sol . Tiene menos de una milésima parte de la masa solar, sin embargo, tiene 2,5 veces la masa de todos los demás planetas juntos.";
                 }
                 else if (GameMode.instance.currentAstro == 7)
                 {
-                    flag = "Saturno es el sexto planeta desde el Sol y el segundo más grande del Sistema Solar después de Júpiter.Perteneciente al grupo de los gigantes de gas, y en la estación , hay grandes sistemas de tormentas notables, además de vórtices permanentes existentes en los polos.";
+                    info = "Saturno es el sexto planeta desde el Sol y el segundo más grande del Sistema Solar después de Júpiter.Perteneciente al grupo de los gigantes de gas, y en la estación , hay grandes sistemas de tormentas notables, además de vórtices permanentes existentes en los polos.";
                 }
                 else if (GameMode.instance.currentAstro == 8)
                 {
-                    flag = "Urano es el séptimo planeta desde el Sol, el tercer cuarto más grande y más masivo de los ocho planetas del Sistema Solar . Fue nombrado después de que el dios griego del cielo Urano, el padre de Cronos (Saturno)y abuelo de Zeus(Júpiter).";
+                    info = "Urano es el séptimo planeta desde el Sol, el tercer cuarto más grande y más masivo de los ocho planetas del Sistema Solar . Fue nombrado después de que el dios griego del cielo Urano, el padre de Cronos (Saturno)y abuelo de Zeus(Júpiter).";
                 }
                 else if (GameMode.instance.currentAstro == 9)
                 {
-                    flag = "Neptuno es el octavo planeta del sistema solar, que pertenece al grupo de los gigantes de gas, tiene un poco más pequeño que Urano, pero más grande en masa, equivalente a 17 veces la masa terrestre.";
+                    info = "Neptuno es el octavo planeta del sistema solar, que pertenece al grupo de los gigantes de gas, tiene un poco más pequeño que Urano, pero más grande en masa, equivalente a 17 veces la masa terrestre.";
                 }
                 break;
 
@@ -532,92 +532,92 @@ public class Language : MonoBehaviour
                 //french
                 if (GameMode.instance.currentAstro == 0)
                 {
-                    flag = "Le soleil est l'étoile au centre du système solaire , ce qui représente environ 99,86% et si sa masse totale . Il est la plus importante source d'énergie pour la vie sur Terre.";
+                    info = "Le soleil est l'étoile au centre du système solaire , ce qui représente environ 99,86% et si sa masse totale . Il est la plus importante source d'énergie pour la vie sur Terre.";
                 }
                 else if (GameMode.instance.currentAstro == 1)
                 {
-                    flag = "Mercure est la planète la plus petite et la plus interne du système solaire . Son orbite a la plus grande excentricité et son axe a l'angle le plus faible au plan orbital de toutes les planètes.";
+                    info = "Mercure est la planète la plus petite et la plus interne du système solaire . Son orbite a la plus grande excentricité et son axe a l'angle le plus faible au plan orbital de toutes les planètes.";
                 }
                 else if (GameMode.instance.currentAstro == 2)
                 {
-                    flag = "Vénus est la deuxième planète du système solaire en vue de la distance du soleil.Il a reçu son nom en l'honneur de la déesse romaine de l'amour et la beauté de Vénus, ce qui équivaut à Aphrodite.";
+                    info = "Vénus est la deuxième planète du système solaire en vue de la distance du soleil.Il a reçu son nom en l'honneur de la déesse romaine de l'amour et la beauté de Vénus, ce qui équivaut à Aphrodite.";
                 }
                 else if (GameMode.instance.currentAstro == 3)
                 {
-                    flag = "La Terre est la troisième planète du Soleil, le cinquième plus grand et le plus dense des huit planètes du système solaire.Il est également le plus grand des quatre planètes rocheuses . Il est parfois appelé mondiale ou Blue Planet . Accueil des millions d'espèces d'êtres vivants, y compris les humains.";
+                    info = "La Terre est la troisième planète du Soleil, le cinquième plus grand et le plus dense des huit planètes du système solaire.Il est également le plus grand des quatre planètes rocheuses . Il est parfois appelé mondiale ou Blue Planet . Accueil des millions d'espèces d'êtres vivants, y compris les humains.";
                 }
                 else if (GameMode.instance.currentAstro == 4)
                 {
-                    flag = "La Lune est le seul satellite naturel de la Terre et la cinquième dans le système solaire . Il est le plus grand satellite naturel d'une planète dans le système solaire par rapport à la taille de son corps principal.";
+                    info = "La Lune est le seul satellite naturel de la Terre et la cinquième dans le système solaire . Il est le plus grand satellite naturel d'une planète dans le système solaire par rapport à la taille de son corps principal.";
                 }
                 else if (GameMode.instance.currentAstro == 5)
                 {
-                    flag = "Mars est la quatrième planète du Soleil , la deuxième plus petite du système solaire.Nommé d'après le dieu romain de la guerre , il est souvent décrit comme la « planète rouge » parce que l'oxyde de fer répandue sur sa surface un aspect rougeâtre donne.";
+                    info = "Mars est la quatrième planète du Soleil , la deuxième plus petite du système solaire.Nommé d'après le dieu romain de la guerre , il est souvent décrit comme la « planète rouge » parce que l'oxyde de fer répandue sur sa surface un aspect rougeâtre donne.";
                 }
                 else if (GameMode.instance.currentAstro == 6)
                 {
-                    flag = "Jupiter est la plus grande planète du système solaire , à la fois le diamètre et la masse comme est le cinquième le plus proche du soleil.Il a moins d'un millième de la masse solaire , mais a 2,5 fois la masse de toutes les autres planètes ensemble.";
+                    info = "Jupiter est la plus grande planète du système solaire , à la fois le diamètre et la masse comme est le cinquième le plus proche du soleil.Il a moins d'un millième de la masse solaire , mais a 2,5 fois la masse de toutes les autres planètes ensemble.";
                 }
                 else if (GameMode.instance.currentAstro == 7)
                 {
-                    flag = "Saturne est la sixième planète du Soleil et la deuxième plus grande dans le système solaire après Jupiter. Appartenant au groupe des géantes gazeuses , et les saisons , il y a de grands systèmes de tempêtes notables en plus des tourbillons permanents existant au niveau des pôles .";
+                    info = "Saturne est la sixième planète du Soleil et la deuxième plus grande dans le système solaire après Jupiter. Appartenant au groupe des géantes gazeuses , et les saisons , il y a de grands systèmes de tempêtes notables en plus des tourbillons permanents existant au niveau des pôles .";
                 }
                 else if (GameMode.instance.currentAstro == 8)
                 {
-                    flag = "Uranus est la septième planète du Soleil , la troisième quatrième et la plus massive des huit planètes du système solaire.Il a été nommé d'après le dieu grec du ciel Uranus, le père de Cronos (Saturne ) et grand-père de Zeus (Jupiter ).";
+                    info = "Uranus est la septième planète du Soleil , la troisième quatrième et la plus massive des huit planètes du système solaire.Il a été nommé d'après le dieu grec du ciel Uranus, le père de Cronos (Saturne ) et grand-père de Zeus (Jupiter ).";
                 }
                 else if (GameMode.instance.currentAstro == 9)
                 {
-                    flag = "Neptune est la huitième planète du système solaire, appartenant au groupe des géants de gaz, a un peu plus petite que Uranus, mais plus grande masse , équivalente à 17 masses terrestres .";
+                    info = "Neptune est la huitième planète du système solaire, appartenant au groupe des géants de gaz, a un peu plus petite que Uranus, mais plus grande masse , équivalente à 17 masses terrestres .";
                 }
                 break;
 
             default:
                 if (GameMode.instance.currentAstro == 0)
                 {
-                    flag = "The Sun is the star at the center of the Solar System, representing about 99.86 % of the total mass. Is the most important source of energy for life on Earth.";
+                    info = "The Sun is the star at the center of the Solar System, representing about 99.86 % of the total mass. Is the most important source of energy for life on Earth.";
                 }
                 else if (GameMode.instance.currentAstro == 1)
                 {
-                    flag = "Mercury is the smallest and innermost planet of the solar system . Its orbit has the highest eccentricity and its axis has the lowest angle to the orbital plane of all the planets.";
+                    info = "Mercury is the smallest and innermost planet of the solar system . Its orbit has the highest eccentricity and its axis has the lowest angle to the orbital plane of all the planets.";
                 }
                 else if (GameMode.instance.currentAstro == 2)
                 {
-                    flag = "Venus is the second planet of the Solar System in distance order from the sun .It received its name in honor of the Roman goddess of love and beauty Venus, equivalent to Aphrodite.";
+                    info = "Venus is the second planet of the Solar System in distance order from the sun .It received its name in honor of the Roman goddess of love and beauty Venus, equivalent to Aphrodite.";
                 }
                 else if (GameMode.instance.currentAstro == 3)
                 {
-                    flag = "The Earth is the third planet from the Sun, the densest and fifth-largest of the eight planets of the Solar System . It is also the largest of the four rocky planets.It is sometimes referred to as World or Blue Planet.Home to millions of species of living beings, including humans.";
+                    info = "The Earth is the third planet from the Sun, the densest and fifth-largest of the eight planets of the Solar System . It is also the largest of the four rocky planets.It is sometimes referred to as World or Blue Planet.Home to millions of species of living beings, including humans.";
                 }
                 else if (GameMode.instance.currentAstro == 4)
                 {
-                    flag = "The Moon is the only natural satellite of the Earth and the fifth largest in the solar system.It is the largest natural satellite of a planet in the solar system relative to the size of its primary body.";
+                    info = "The Moon is the only natural satellite of the Earth and the fifth largest in the solar system.It is the largest natural satellite of a planet in the solar system relative to the size of its primary body.";
                 }
                 else if (GameMode.instance.currentAstro == 5)
                 {
-                    flag = "Mars is the fourth planet from the Sun, the second smallest of the Solar System.Named after the Roman god of war , it is often described as the ' Red Planet ' because the iron oxide prevalent on its surface gives it a reddish appearance.";
+                    info = "Mars is the fourth planet from the Sun, the second smallest of the Solar System.Named after the Roman god of war , it is often described as the ' Red Planet ' because the iron oxide prevalent on its surface gives it a reddish appearance.";
                 }
                 else if (GameMode.instance.currentAstro == 6)
                 {
-                    flag = "Jupiter is the largest planet in the Solar System, in both diameter and mass as is the nearest fifth of the sun. It has less than one-thousandth of the solar mass , yet has 2.5 times the mass of all other planets together.";
+                    info = "Jupiter is the largest planet in the Solar System, in both diameter and mass as is the nearest fifth of the sun. It has less than one-thousandth of the solar mass , yet has 2.5 times the mass of all other planets together.";
                 }
                 else if (GameMode.instance.currentAstro == 7)
                 {
-                    flag = "Saturn is the sixth planet from the Sun and the second largest in the solar system after Jupiter.Belonging to the group of gas giants , and seasonally, there are large systems of notable storms in addition to existing permanent vortices at the poles .";
+                    info = "Saturn is the sixth planet from the Sun and the second largest in the solar system after Jupiter.Belonging to the group of gas giants , and seasonally, there are large systems of notable storms in addition to existing permanent vortices at the poles .";
                 }
                 else if (GameMode.instance.currentAstro == 8)
                 {
-                    flag = "Uranus is the seventh planet from the Sun , the third largest and most massive fourth of the eight planets of the Solar System.It was named after the Greek god of the sky Uranus, the father of Cronus (Saturn)and grandfather of Zeus(Jupiter).";
+                    info = "Uranus is the seventh planet from the Sun , the third largest and most massive fourth of the eight planets of the Solar System.It was named after the Greek god of the sky Uranus, the father of Cronus (Saturn)and grandfather of Zeus(Jupiter).";
                 }
                 else if (GameMode.instance.currentAstro == 9)
                 {
-                    flag = "Neptune is the eighth planet of the solar system, belonging to the group of gas giants, has a slightly smaller than Uranus but larger mass, equivalent to 17 Earth masses .";
+                    info = "Neptune is the eighth planet of the solar system, belonging to the group of gas giants, has a slightly smaller than Uranus but larger mass, equivalent to 17 Earth masses .";
                 }
                 break;
         }
 
 
-        return flag;
+        return info;
     }
 
     public void InfoImage()
